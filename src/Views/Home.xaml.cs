@@ -22,7 +22,7 @@ namespace NorvaRa.Views
         /// update is needed does not restore a banner hidden earlier.
         /// </summary>
         public void UpdateVisibility() {
-            if (!((BarcodeViewModel)DataContext).IsfirmwareUpdateNeeded())
+            if (!((BarcodeViewModel)DataContext).IsFirmwareUpdateNeeded())
             {
                 FirmwareUpdateBorder.Visibility = System.Windows.Visibility.Collapsed;
             }

@@ -1,5 +1,4 @@
 using HamburgerMenu;
-using NorvaRa.Model;
 using NorvaRa.Properties;
 using System.Timers;
 using System.Windows.Controls;

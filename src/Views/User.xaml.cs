@@ -1,5 +1,4 @@
 using HamburgerMenu;
-using NorvaRa.Model;
 using NorvaRa.Properties;
 using System.Timers;
 using System.Windows.Controls;
@@ -28,6 +27,9 @@ namespace NorvaRa.Views
 
         public void UpdateUiVisibility()
         {
+            // Devices with the ST1 library have scan buttons 1 to 8, the others 1 to 3.
+            pickerScanButton.IntegerPickerMaximum = ((BarcodeViewModel)DataContext).ST1Device ? "8" : "3";
+
             // DPM options stay visible only for a DPM imager; this only collapses the border and
             // never makes it visible again.
             if (!((BarcodeViewModel)DataContext).IsImagerDpm)
